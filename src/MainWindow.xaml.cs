@@ -20,7 +20,7 @@ namespace WpfApplication1
             for (int i = 0; i < 10; i++)
             {
                 item = new Test();
-                item.Id = i;
+                item.Id = i + 1;
                 item.Name = "Name" + i;
                 item.Number = i.ToString();
                 items.Add(item);
