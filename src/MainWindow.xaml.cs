@@ -16,10 +16,9 @@ namespace WpfApplication1
         {
             InitializeComponent();
             List<Test> items = new List<Test>();
-            Test item = null;
             for (int i = 0; i < 10; i++)
             {
-                item = new Test();
+                Test item = new Test();
                 item.Id = i + 1;
                 item.Name = "Name" + i;
                 item.Number = i.ToString();
